@@ -10,7 +10,6 @@ namespace DRATEREX.Ifs.DAL {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class T_ArticlesRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -143,7 +142,7 @@ namespace DRATEREX.Ifs.DAL {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T_ArticleTypeRow : global::System.Data.DataRow {
+        public partial class T_ArticleTypeRow : global::System.Data.DataRow {
             private T_ArticleTypeDataTable tableT_ArticleType;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -227,7 +226,7 @@ namespace DRATEREX.Ifs.DAL {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T_TeamsRow : global::System.Data.DataRow {
+        public partial class T_TeamsRow : global::System.Data.DataRow {
             private T_TeamsDataTable tableT_Teams;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -421,7 +420,7 @@ namespace DRATEREX.Ifs.DAL {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T_PositionTypeRow : global::System.Data.DataRow {
+        public partial class T_PositionTypeRow : global::System.Data.DataRow {
             private T_PositionTypeDataTable tableT_PositionType;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -465,7 +464,7 @@ namespace DRATEREX.Ifs.DAL {
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        public class T_PlayersRow : global::System.Data.DataRow {
+        public partial class T_PlayersRow : global::System.Data.DataRow {
             private T_PlayersDataTable tableT_Players;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

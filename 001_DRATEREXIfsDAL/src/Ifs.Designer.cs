@@ -13,32 +13,32 @@ namespace DRATEREX.Ifs.DAL {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.am != null)) {
-                    this.am(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
+                if ((this.T_PlayersRowChanged != null)) {
+                    this.T_PlayersRowChanged(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.al != null)) {
-                    this.al(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
+                if ((this.T_PlayersRowChanging != null)) {
+                    this.T_PlayersRowChanging(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
+                if ((this.T_PlayersRowDeleted != null)) {
+                    this.T_PlayersRowDeleted(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.an != null)) {
-                    this.an(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
+                if ((this.T_PlayersRowDeleting != null)) {
+                    this.T_PlayersRowDeleting(this, new T_PlayersRowChangeEvent(((T_PlayersRow)(e.Row)), e.Action));
                 }
             }
             

@@ -2,7 +2,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Data;
 using DRATEREX.Ifs.Properties;
-using DRATEREX.Ifs.DAL.Ifs;
+using static DRATEREX.Ifs.DAL.Ifs;
 using DRATEREX.Ifs.DAL;
 using DRATEREX.Ifs.DAL.IfsTableAdapters;
 using System.Data.SqlClient;

@@ -2,7 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
-using DRATEREX.Ifs.DAL.Ifs;
+using static DRATEREX.Ifs.DAL.Ifs;
 using DRATEREX.Ifs.DAL;
 using DRATEREX.Ifs.DAL.IfsTableAdapters;
 using DRATEREX.Ifs.Properties;

@@ -1,15 +1,10 @@
 using System.Data;
 using System.Linq;
 using System.Web;
-using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.HtmlControls;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
 using System.ComponentModel;
 
 using DRATEREX.Ifs.DAL.IfsTableAdapters;
-using DRATEREX.Ifs.DAL.Ifs;
+using static DRATEREX.Ifs.DAL.Ifs;
 using DRATEREX.Ifs.Properties;
 
 namespace DRATEREX.Ifs

@@ -4,7 +4,7 @@ using System.Linq;
 using System.ComponentModel;
 
 using DRATEREX.Ifs.DAL.IfsTableAdapters;
-using DRATEREX.Ifs.DAL.Ifs;
+using static DRATEREX.Ifs.DAL.Ifs;
 using DRATEREX.Ifs.Properties;
 
 

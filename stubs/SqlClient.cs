@@ -1,0 +1,74 @@
+// Stand-in for SQL Server and its client: SQL Server cannot run on this machine, so these are the
+// System.Data.SqlClient classes that the DAL calls, handing its SQL to SQLite through
+// Microsoft.Data.Sqlite (connection string e.g. "Data Source=ifs.db"). Swap it for the
+// System.Data.SqlClient package to reach a real SQL Server (see README.md).
+using System.Data.Common;
+using System.Text.RegularExpressions;
+using Microsoft.Data.Sqlite;
+
+namespace System.Data.SqlClient
+{
+    public class SqlConnection : SqliteConnection
+    {
+    }
+
+    public class SqlCommand : SqliteCommand
+    {
+        // What SQLite lacks of SQL Server's dialect, a line each.
+        private static readonly (Regex, string)[] Dialect =
+        {
+            (new Regex(@"\bINT IDENTITY\(1,\s*1\) PRIMARY KEY", RegexOptions.IgnoreCase), "INTEGER PRIMARY KEY AUTOINCREMENT"),
+            (new Regex(@"\bPERSISTED\b", RegexOptions.IgnoreCase), "STORED"),
+            (new Regex(@"\bYEAR\(", RegexOptions.IgnoreCase), "strftime('%Y', "),
+        };
+
+        public override string CommandText
+        {
+            get { return base.CommandText; }
+            set
+            {
+                foreach (var (pattern, replacement) in Dialect)
+                    value = pattern.Replace(value ?? "", replacement);
+                base.CommandText = value;
+            }
+        }
+    }
+
+    public class SqlParameter : SqliteParameter
+    {
+        // SQLite takes type and length from the value: dbType names SQL Server's type, and the
+        // DAL's size 0 means "as long as the value" there (to SQLite, Size 0 would cut it to nothing).
+        public SqlParameter(string parameterName, SqlDbType dbType, int size, string sourceColumn)
+            : base(parameterName, null)
+        {
+            SourceColumn = sourceColumn;
+        }
+    }
+
+    public class SqlDataAdapter : DbDataAdapter
+    {
+        public new SqlCommand SelectCommand
+        {
+            get { return (SqlCommand)base.SelectCommand; }
+            set { base.SelectCommand = value; }
+        }
+
+        public new SqlCommand InsertCommand
+        {
+            get { return (SqlCommand)base.InsertCommand; }
+            set { base.InsertCommand = value; }
+        }
+
+        public new SqlCommand UpdateCommand
+        {
+            get { return (SqlCommand)base.UpdateCommand; }
+            set { base.UpdateCommand = value; }
+        }
+
+        public new SqlCommand DeleteCommand
+        {
+            get { return (SqlCommand)base.DeleteCommand; }
+            set { base.DeleteCommand = value; }
+        }
+    }
+}
