@@ -81,5 +81,6 @@ CREATE TABLE [T_Articles] (
     [DateCreated] DATETIME NOT NULL,
     [Article] NVARCHAR(4000) NULL,
     [ArticleTypeId] NVARCHAR(20) NOT NULL REFERENCES [T_ArticleType] ([ArticleTypeId]),
-    [AuthorUName] NVARCHAR(50) NOT NULL
+    [AuthorUName] NVARCHAR(50) NOT NULL,
+    [Year] AS (CAST(YEAR([DateCreated]) AS NVARCHAR(4)))
 );

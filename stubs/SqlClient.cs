@@ -18,6 +18,7 @@ namespace System.Data.SqlClient
         private static readonly (Regex, string)[] Dialect =
         {
             (new Regex(@"\bINT IDENTITY\(1,\s*1\) PRIMARY KEY", RegexOptions.IgnoreCase), "INTEGER PRIMARY KEY AUTOINCREMENT"),
+            (new Regex(@"\] AS \(CAST\((.+) AS (\w+\(\d+\))\)\)", RegexOptions.IgnoreCase), "] $2 AS ($1)"),
             (new Regex(@"\bPERSISTED\b", RegexOptions.IgnoreCase), "STORED"),
             (new Regex(@"\bYEAR\(", RegexOptions.IgnoreCase), "strftime('%Y', "),
         };
@@ -31,6 +32,17 @@ namespace System.Data.SqlClient
                     value = pattern.Replace(value ?? "", replacement);
                 base.CommandText = value;
             }
+        }
+
+        // The TableAdapters keep their commands while the connection opens and closes; without
+        // pooling each opening is a new SQLite handle, and a statement prepared on an earlier one
+        // miscounts the rows it changes, so the statements are prepared anew for each run.
+        public override SqliteDataReader ExecuteReader(CommandBehavior behavior)
+        {
+            string text = base.CommandText;
+            base.CommandText = "";
+            base.CommandText = text;
+            return base.ExecuteReader(behavior);
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data.SqlClient;
 using System.IO;
 using DRATEREX.Ifs.Properties;
@@ -22,6 +23,15 @@ namespace DRATEREX.Ifs.Tests
                 connection.Open();
                 command.ExecuteNonQuery();
             }
+        }
+
+        // A season with one category in it; gives the CategoryId that the database made.
+        protected static string AddSeasonWithCategory(string seasonId, string categoryName)
+        {
+            new SeasonsBLL().AddSeason(seasonId);
+            var categories = new CategoriesBLL();
+            Assert.True(categories.AddCategory(categoryName, 10, 12, seasonId, "M"));
+            return categories.GetCategoriesBySeasonId(seasonId).Single(c => c.NameOf == categoryName).CategoryId;
         }
     }
 }

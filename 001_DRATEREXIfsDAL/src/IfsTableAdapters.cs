@@ -850,13 +850,13 @@ namespace DRATEREX.Ifs.DAL.IfsTableAdapters {
             this._commandCollection = new global::System.Data.SqlClient.SqlCommand[3];
             this._commandCollection[0] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT a.[ArticleId], a.[TitleOf], a.[DateCreated], a.[Article], a.[ArticleTypeId], a.[AuthorUName], t.[Title] AS [ArticleType], CAST(YEAR(a.[DateCreated]) AS NVARCHAR(4)) AS [Year] FROM [T_Articles] a LEFT JOIN [T_ArticleType] t ON t.[ArticleTypeId] = a.[ArticleTypeId]";
+            this._commandCollection[0].CommandText = "SELECT a.[ArticleId], a.[TitleOf], a.[DateCreated], a.[Article], a.[ArticleTypeId], a.[AuthorUName], t.[Title] AS [ArticleType], a.[Year] FROM [T_Articles] a LEFT JOIN [T_ArticleType] t ON t.[ArticleTypeId] = a.[ArticleTypeId]";
             this._commandCollection[1] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[1].Connection = this.Connection;
-            this._commandCollection[1].CommandText = "SELECT a.[ArticleId], a.[TitleOf], a.[DateCreated], a.[Article], a.[ArticleTypeId], a.[AuthorUName], t.[Title] AS [ArticleType], CAST(YEAR(a.[DateCreated]) AS NVARCHAR(4)) AS [Year] FROM [T_Articles] a LEFT JOIN [T_ArticleType] t ON t.[ArticleTypeId] = a.[ArticleTypeId] ORDER BY a.[DateCreated] DESC";
+            this._commandCollection[1].CommandText = "SELECT a.[ArticleId], a.[TitleOf], a.[DateCreated], a.[Article], a.[ArticleTypeId], a.[AuthorUName], t.[Title] AS [ArticleType], a.[Year] FROM [T_Articles] a LEFT JOIN [T_ArticleType] t ON t.[ArticleTypeId] = a.[ArticleTypeId] ORDER BY a.[DateCreated] DESC";
             this._commandCollection[2] = new global::System.Data.SqlClient.SqlCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT a.[ArticleId], a.[TitleOf], a.[DateCreated], a.[Article], a.[ArticleTypeId], a.[AuthorUName], t.[Title] AS [ArticleType], CAST(YEAR(a.[DateCreated]) AS NVARCHAR(4)) AS [Year] FROM [T_Articles] a LEFT JOIN [T_ArticleType] t ON t.[ArticleTypeId] = a.[ArticleTypeId] WHERE (a.[ArticleId] = @ArticleId)";
+            this._commandCollection[2].CommandText = "SELECT a.[ArticleId], a.[TitleOf], a.[DateCreated], a.[Article], a.[ArticleTypeId], a.[AuthorUName], t.[Title] AS [ArticleType], a.[Year] FROM [T_Articles] a LEFT JOIN [T_ArticleType] t ON t.[ArticleTypeId] = a.[ArticleTypeId] WHERE (a.[ArticleId] = @ArticleId)";
             this._commandCollection[2].Parameters.Add(new global::System.Data.SqlClient.SqlParameter("@ArticleId", global::System.Data.SqlDbType.Int, 0, "ArticleId"));
         }
         
