@@ -55,6 +55,9 @@ namespace System.Data.SqlClient
         {
             SourceColumn = sourceColumn;
         }
+
+        // Which of a row's values the data adapter hands in (SQLite's parameter keeps none).
+        public override DataRowVersion SourceVersion { get; set; } = DataRowVersion.Current;
     }
 
     public class SqlDataAdapter : DbDataAdapter
