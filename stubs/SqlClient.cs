@@ -62,24 +62,6 @@ namespace System.Data.SqlClient
 
     public class SqlDataAdapter : DbDataAdapter
     {
-        public new SqlCommand SelectCommand
-        {
-            get { return (SqlCommand)base.SelectCommand; }
-            set { base.SelectCommand = value; }
-        }
-
-        public new SqlCommand InsertCommand
-        {
-            get { return (SqlCommand)base.InsertCommand; }
-            set { base.InsertCommand = value; }
-        }
-
-        public new SqlCommand UpdateCommand
-        {
-            get { return (SqlCommand)base.UpdateCommand; }
-            set { base.UpdateCommand = value; }
-        }
-
         public new SqlCommand DeleteCommand
         {
             get { return (SqlCommand)base.DeleteCommand; }
