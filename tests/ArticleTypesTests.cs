@@ -31,7 +31,7 @@ namespace DRATEREX.Ifs.Tests
         }
 
         [Fact]
-        public void UpdateArticleTypeChangesTitleAndOrderAndIsFalseForAMissingId()
+        public void UpdateArticleTypeChangesTitleAndOrderKeepsTheOrderWithoutOneAndIsFalseForAMissingId()
         {
             _types.AddArticleType("news", "News", 1);
             _types.AddArticleType("report", "Report", 2);
@@ -44,8 +44,7 @@ namespace DRATEREX.Ifs.Tests
             var news = Assert.Single(_types.GetArticleTypeByArticleTypeId("news"));
             Assert.Equal(("Latest news", 5), (news.Title, news.Order));
             var report = Assert.Single(_types.GetArticleTypeByArticleTypeId("report"));
-            Assert.Equal("Match report", report.Title);
-            Assert.True(report.IsOrderNull());
+            Assert.Equal(("Match report", 2), (report.Title, report.Order));
         }
 
         [Fact]

@@ -83,6 +83,10 @@ namespace DRATEREX.Ifs.Tests
             var match = Assert.Single(_matches.GetMatchByMatchId(id));
             Assert.Equal(("City Cup", "Bears", "Lions", Kickoff.AddDays(1), 2),
                 (match.TournamentName, match.HomeTeam, match.AwayTeam, match.TimeOf, match.MatchScoreId));
+
+            Assert.True(_matches.UpdateMatch(id, null, null, null, Kickoff, 3));
+            match = Assert.Single(_matches.GetMatchByMatchId(id));
+            Assert.Equal(("Bears", "Lions", 3), (match.HomeTeam, match.AwayTeam, match.MatchScoreId));
         }
 
         [Fact]

@@ -20,6 +20,12 @@ namespace DRATEREX.Ifs.Tests
         }
 
         [Fact]
+        public void ThereIsNoLastSeasonWithoutSeasons()
+        {
+            Assert.Null(_seasons.GetLastSeason());
+        }
+
+        [Fact]
         public void AnAddedSeasonIsStored()
         {
             Assert.True(_seasons.AddSeason("2025/2026"));

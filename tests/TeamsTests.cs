@@ -60,6 +60,11 @@ namespace DRATEREX.Ifs.Tests
             var team = Assert.Single(_teams.GetTeamByTeamId(id));
             Assert.Equal(("Tigers", "Zlin", _seniors, "assistant2", "trainer2", "Seniors"),
                 (team.Name, team.Town, team.CategoryId, team.AssistentId, team.TrainerId, team.CategoryName));
+
+            Assert.True(_teams.UpdateTeam(id, "Pumas", null, null, null, null));
+            Assert.Equal(("Pumas", "assistant2"), (_teams.GetTeamByTeamId(id)[0].Name, _teams.GetTeamByTeamId(id)[0].AssistentId));
+            Assert.True(_teams.UpdateTeam(id, null, null, null, "", null));
+            Assert.True(_teams.GetTeamByTeamId(id)[0].IsAssistentIdNull());
         }
 
         [Fact]

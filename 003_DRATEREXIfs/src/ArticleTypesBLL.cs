@@ -116,7 +116,12 @@ namespace DRATEREX.Ifs
         [DataObjectMethod(DataObjectMethodType.Insert, true)]
         public bool UpdateArticleType(string articleTypeId, string title)
         {
-            return UpdateArticleType(articleTypeId, title, null);
+            // Keep the stored order, only the title changes
+            T_ArticleTypeDataTable articleType = Adapter.GetArticleTypeByArticleTypeId(articleTypeId);
+            if (articleType.Count == 0)
+                return false;
+
+            return UpdateArticleType(articleTypeId, title, articleType[0].IsOrderNull() ? (int?)null : articleType[0].Order);
         } 
 
         [DataObjectMethod(DataObjectMethodType.Delete, true)]

@@ -114,7 +114,7 @@ namespace DRATEREX.Ifs
 
             T_MatchesRow match = matches[0];
 
-            if (homeTeamId == awayTeamId)
+            if (homeTeamId != null && homeTeamId == awayTeamId)
                 return false;
 
             if (tournamentId != null)

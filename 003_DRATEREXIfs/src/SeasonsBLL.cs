@@ -42,6 +42,9 @@ namespace DRATEREX.Ifs
         public string GetLastSeason()
         {
           T_SeasonDataTable seasons = Adapter.GetLastSeason();
+          if (seasons.Count == 0)
+            return null;
+
           T_SeasonRow season = seasons[0];
           return season.SeasonId;
         }

@@ -128,6 +128,8 @@ namespace DRATEREX.Ifs
 
             if (!string.IsNullOrEmpty(assistentId))
                  team.AssistentId = assistentId;
+            else if (assistentId != null)
+                 team.SetAssistentIdNull();
 
 
             if (trainerId != null)
