@@ -60,7 +60,7 @@ namespace DRATEREX.Ifs
         [DataObjectMethod(DataObjectMethodType.Insert, true)]
         public bool AddArticleType(string articleTypeId, string title, int? order)
         {
-            var articleTypeDt = new DAL.Ifs.T_ArticleTypeDataTable();
+            var articleTypeDt = new T_ArticleTypeDataTable();
             T_ArticleTypeRow articleTypeRow = articleTypeDt.NewT_ArticleTypeRow();
 
             if (articleTypeId != null)

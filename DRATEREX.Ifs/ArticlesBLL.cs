@@ -87,7 +87,7 @@ namespace DRATEREX.Ifs
         public bool UpdateArticle(int articleId, string titleOf, string article, string articleTypeId, string authorUName) 
         {
             // Get the article with the given ArticleId from the database
-            DRATEREX.Ifs.DAL.Ifs.T_ArticlesDataTable articles = Adapter.GetArticleByArticleId(articleId);
+            T_ArticlesDataTable articles = Adapter.GetArticleByArticleId(articleId);
 
             // Exit if there's no T_ArticlesDataTable found
             if (articles.Count == 0)

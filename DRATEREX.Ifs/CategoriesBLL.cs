@@ -58,8 +58,8 @@ namespace DRATEREX.Ifs
         {
           var categories = new T_CategoriesDataTable();
           var category = categories.NewT_CategoriesRow();
-          SeasonsBLL seasonsAdapter = new SeasonsBLL();
-          string seasonId = seasonsAdapter.GetLastSeason();
+          SeasonsBLL seasonsBLL = new SeasonsBLL();
+          string seasonId = seasonsBLL.GetLastSeason();
 
           if (nameOf != null)
             category.NameOf = nameOf;
@@ -68,7 +68,7 @@ namespace DRATEREX.Ifs
             category.Sex = sex;
 
           if (seasonId != null)
-            category.SeasonId = seasonId; ;
+            category.SeasonId = seasonId;
 
           if (ageFrom != null)
             category.AgeFrom = ageFrom.Value;
@@ -99,7 +99,7 @@ namespace DRATEREX.Ifs
             category.Sex = sex;
 
           if (seasonId != null)
-            category.SeasonId = seasonId; ;
+            category.SeasonId = seasonId;
 
           if (ageFrom != null)
             category.AgeFrom = ageFrom.Value;

@@ -62,7 +62,7 @@ namespace DRATEREX.Ifs
           var season = seasons.NewT_SeasonRow();
 
           if (seasonId != null)
-            season.SeasonId = seasonId; ;
+            season.SeasonId = seasonId;
 
           seasons.AddT_SeasonRow(season);
 
