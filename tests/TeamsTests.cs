@@ -62,7 +62,8 @@ namespace DRATEREX.Ifs.Tests
                 (team.Name, team.Town, team.CategoryId, team.AssistentId, team.TrainerId, team.CategoryName));
 
             Assert.True(_teams.UpdateTeam(id, "Pumas", null, null, null, null));
-            Assert.Equal(("Pumas", "assistant2"), (_teams.GetTeamByTeamId(id)[0].Name, _teams.GetTeamByTeamId(id)[0].AssistentId));
+            team = Assert.Single(_teams.GetTeamByTeamId(id));
+            Assert.Equal(("Pumas", "assistant2"), (team.Name, team.AssistentId));
             Assert.True(_teams.UpdateTeam(id, null, null, null, "", null));
             Assert.True(_teams.GetTeamByTeamId(id)[0].IsAssistentIdNull());
         }
